@@ -2,6 +2,7 @@ using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Diagnostics;
+using System.Xml.Schema;
 using System.Xml.Serialization;
 
 namespace org.sdmx
@@ -1621,5 +1622,289 @@ namespace org.sdmx
                 this.itemsElementNameField = value;
             }
         }
+    }
+
+    [GeneratedCode("xsd", "2.0.50727.3038"), Serializable, DebuggerStepThrough, DesignerCategory("code"), XmlType(Namespace="http://www.SDMX.org/resources/SDMXML/schemas/v2_0/common")]
+    public class TextType
+    {
+        private string langField;
+        private string valueField;
+
+        public TextType()
+        {
+            this.langField = "en";
+        }
+
+        [XmlAttribute(Form=XmlSchemaForm.Qualified, Namespace="http://www.w3.org/XML/1998/namespace"), DefaultValue("en")]
+        public string lang
+        {
+            get
+            {
+                return this.langField;
+            }
+            set
+            {
+                this.langField = value;
+            }
+        }
+
+        [XmlText]
+        public string Value
+        {
+            get
+            {
+                return this.valueField;
+            }
+            set
+            {
+                this.valueField = value;
+            }
+        }
+    }
+
+    [GeneratedCode("xsd", "2.0.50727.3038"), Serializable, DebuggerStepThrough, DesignerCategory("code"), XmlType(Namespace="http://www.SDMX.org/resources/SDMXML/schemas/v2_0/common")]
+    public class AnnotationType
+    {
+        private string annotationTitleField;
+        private string annotationType1Field;
+        private string annotationURLField;
+        private TextType[] annotationTextField;
+
+        public string AnnotationTitle
+        {
+            get
+            {
+                return this.annotationTitleField;
+            }
+            set
+            {
+                this.annotationTitleField = value;
+            }
+        }
+
+        [XmlElement("AnnotationType")]
+        public string AnnotationType1
+        {
+            get
+            {
+                return this.annotationType1Field;
+            }
+            set
+            {
+                this.annotationType1Field = value;
+            }
+        }
+
+        [XmlElement(DataType="anyURI")]
+        public string AnnotationURL
+        {
+            get
+            {
+                return this.annotationURLField;
+            }
+            set
+            {
+                this.annotationURLField = value;
+            }
+        }
+
+        [XmlElement("AnnotationText")]
+        public TextType[] AnnotationText
+        {
+            get
+            {
+                return this.annotationTextField;
+            }
+            set
+            {
+                this.annotationTextField = value;
+            }
+        }
+    }
+
+    [GeneratedCode("xsd", "2.0.50727.3038"), Serializable, XmlType(Namespace="http://www.SDMX.org/resources/SDMXML/schemas/v2_0/common")]
+    public enum ActionType
+    {
+        Append,
+        Replace,
+        Delete,
+        Information
+    }
+
+    [GeneratedCode("xsd", "2.0.50727.3038"), Serializable, DebuggerStepThrough, DesignerCategory("code"), XmlType(Namespace="http://www.SDMX.org/resources/SDMXML/schemas/v2_0/genericmetadata")]
+    public class AttributeValueSetType
+    {
+        private string targetRefField;
+        private ComponentValueType[] targetValuesField;
+        private ReportedAttributeType[] reportedAttributeField;
+
+        public string TargetRef
+        {
+            get
+            {
+                return this.targetRefField;
+            }
+            set
+            {
+                this.targetRefField = value;
+            }
+        }
+
+        [XmlArrayItem("ComponentValue", IsNullable=false)]
+        public ComponentValueType[] TargetValues
+        {
+            get
+            {
+                return this.targetValuesField;
+            }
+            set
+            {
+                this.targetValuesField = value;
+            }
+        }
+
+        [XmlElement("ReportedAttribute")]
+        public ReportedAttributeType[] ReportedAttribute
+        {
+            get
+            {
+                return this.reportedAttributeField;
+            }
+            set
+            {
+                this.reportedAttributeField = value;
+            }
+        }
+    }
+
+    [GeneratedCode("xsd", "2.0.50727.3038"), Serializable, DebuggerStepThrough, DesignerCategory("code"), XmlType(Namespace="http://www.SDMX.org/resources/SDMXML/schemas/v2_0/genericmetadata")]
+    public class ComponentValueType
+    {
+        private string objectField;
+        private string componentField;
+        private string valueField;
+
+        [XmlAttribute]
+        public string @object
+        {
+            get
+            {
+                return this.objectField;
+            }
+            set
+            {
+                this.objectField = value;
+            }
+        }
+
+        [XmlAttribute]
+        public string component
+        {
+            get
+            {
+                return this.componentField;
+            }
+            set
+            {
+                this.componentField = value;
+            }
+        }
+
+        [XmlText]
+        public string Value
+        {
+            get
+            {
+                return this.valueField;
+            }
+            set
+            {
+                this.valueField = value;
+            }
+        }
+    }
+
+    [GeneratedCode("xsd", "2.0.50727.3038"), Serializable, DebuggerStepThrough, DesignerCategory("code"), XmlType(Namespace="http://www.SDMX.org/resources/SDMXML/schemas/v2_0/genericmetadata")]
+    public class ReportedAttributeType
+    {
+        private TextType[] valueField;
+        private string startTimeField;
+        private ReportedAttributeType[] reportedAttributeField;
+        private AnnotationType[] annotationsField;
+        private string conceptIDField;
+
+        [XmlElement("Value")]
+        public TextType[] Value
+        {
+            get
+            {
+                return this.valueField;
+            }
+            set
+            {
+                this.valueField = value;
+            }
+        }
+
+        public string StartTime
+        {
+            get
+            {
+                return this.startTimeField;
+            }
+            set
+            {
+                this.startTimeField = value;
+            }
+        }
+
+        [XmlElement("ReportedAttribute")]
+        public ReportedAttributeType[] ReportedAttribute
+        {
+            get
+            {
+                return this.reportedAttributeField;
+            }
+            set
+            {
+                this.reportedAttributeField = value;
+            }
+        }
+
+        [XmlArrayItem("Annotation", Namespace="http://www.SDMX.org/resources/SDMXML/schemas/v2_0/common", IsNullable=false)]
+        public AnnotationType[] Annotations
+        {
+            get
+            {
+                return this.annotationsField;
+            }
+            set
+            {
+                this.annotationsField = value;
+            }
+        }
+
+        [XmlAttribute]
+        public string conceptID
+        {
+            get
+            {
+                return this.conceptIDField;
+            }
+            set
+            {
+                this.conceptIDField = value;
+            }
+        }
+    }
+
+    [GeneratedCode("xsd", "2.0.50727.3038"), Serializable, XmlType(Namespace="http://www.SDMX.org/resources/SDMXML/schemas/v2_0/structure", IncludeInSchema=false)]
+    public enum ItemsChoiceType1
+    {
+        Email,
+        Fax,
+        Telephone,
+        URI,
+        X400
     }
 }
