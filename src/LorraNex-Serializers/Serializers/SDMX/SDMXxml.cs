@@ -7,8 +7,7 @@ using System.Xml.Serialization;
 
 namespace org.sdmx
 {
-    [GeneratedCode("xsd", "2.0.50727.3038")]
-    [Serializable, DebuggerStepThrough, DesignerCategory("code"), XmlType(Namespace="http://www.SDMX.org/resources/SDMXML/schemas/v2_0/genericmetadata"), XmlRoot("MetadataSet", Namespace="http://www.SDMX.org/resources/SDMXML/schemas/v2_0/genericmetadata", IsNullable=false)]
+    [GeneratedCode("xsd", "2.0.50727.3038"), Serializable, DebuggerStepThrough, DesignerCategory("code"), XmlType(Namespace="http://www.SDMX.org/resources/SDMXML/schemas/v2_0/genericmetadata"), XmlRoot("MetadataSet", Namespace="http://www.SDMX.org/resources/SDMXML/schemas/v2_0/genericmetadata", IsNullable=false)]
     public class MetadataSetType
     {
         private TextType[] nameField;
